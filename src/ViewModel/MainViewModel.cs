@@ -55,7 +55,7 @@ namespace selroRa.DesktopControl.ViewModel {
     /// The user can stop the close only when PreventClose is set; answering No cancels the window's
     /// close event.
     /// </summary>
-    public ICommand ClosingCommand => new RelayCommand<System.ComponentModel.CancelEventArgs>((c) => {
+    public ICommand ClosingCommand => new RelayCommand<CancelEventArgs>((c) => {
       if (_settings.PreventClose) {
         if (MessageBox.Show(Resources.Strings.main_really_close, Resources.Strings.main_really_close_caption, MessageBoxButton.YesNo, MessageBoxImage.Warning) == MessageBoxResult.No) {
           c.Cancel = true;
